@@ -1190,7 +1190,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 					System.DateTime d = System.DateTime.Now;
 					string d1 = d.Month.ToString() + "_" + d.Day.ToString() + "_"
 						+ d.Hour.ToString() + "_" + d.Minute.ToString();
-					System.IO.File.Copy(webnn, ssave + "\\webnn_" + d1, true);
+					System.IO.File.Copy(tempfile, Path.Combine(ssave, "webnn_" + d1), true);
 				} catch {}
 				show_popup_message("인터넷에 연결되지 않아서 설정 내용을 저장하지 못했습니다.",
 									kjuclass.Form1.image_selection.Idea);
@@ -1292,9 +1292,9 @@ namespace dravalio.schoolmaster.tukbulsil {
 		}
 
 		private void set_image() {
-			특별실ToolStripMenuItem.Image = Image.FromFile("imag\\EditInformationHS");
-			삭제ToolStripMenuItem.Image = Image.FromFile("imag\\Remove");
-			button_print.Image = Image.FromFile("imag\\hwp0");
+			특별실ToolStripMenuItem.Image = Image.FromFile(Path.Combine("imag", "EditInformationHS"));
+			삭제ToolStripMenuItem.Image = Image.FromFile(Path.Combine("imag", "Remove"));
+			button_print.Image = Image.FromFile(Path.Combine("imag", "hwp0"));
 		}
 
 		void buttonj_0_Click(object sender, EventArgs e) {
@@ -1991,7 +1991,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 			smhamsu.Form_smhamsu m = new smhamsu.Form_smhamsu(1, Location, Size);
 
 			if (m.download_lastyear_file2("now/", webfilename, webfilename, "temp", false, "0", false, true, true) == "0") {
-				retval = get_fromfile2("temp\\" + webfilename);
+				retval = get_fromfile2(Path.Combine("temp", webfilename));
 			} else {
 				return "";
 			}
