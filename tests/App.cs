@@ -20,11 +20,12 @@ namespace tests {
 	/// their first button, other dialogs to Cancel).
 	/// </summary>
 	public class App : IDisposable {
-		public const string ALLOC = "과학실ヲ월_2_3_1_レ화_3_3_2_ヲコ음악실ヲ수_1_4_1_ヲム전담1ヲ월_2_3_1_과レ목_4_5_2_영ヲコ김영어ヲ금_1_6_1_영ヲ";
+		public const string ALLOC = "과학실ヲ월_2_3_2_レ화_3_3_2_ヲコ음악실ヲ수_1_4_1_ヲム전담1ヲ월_2_3_1_과レ목_4_5_2_영ヲコ김영어ヲ금_1_6_1_영ヲ";
 		public readonly string work, data;
 		public readonly List<string> messages = new List<string>();
 		public Form1 form;
-		readonly webserver.WebServer server;
+		readonly int port;
+		webserver.WebServer server;
 		readonly List<KeyValuePair<Type, Action<Form>>> answers = new List<KeyValuePair<Type, Action<Form>>>();
 		readonly HashSet<Form> handled = new HashSet<Form>();
 		readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 30 };
@@ -46,16 +47,25 @@ namespace tests {
 			server_put("now/setting_ban", "1,2\n1,2\n1,2\n1,2\n1,2\n1,2,3");
 			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
 			free.Start();
-			int port = ((IPEndPoint)free.LocalEndpoint).Port;
+			port = ((IPEndPoint)free.LocalEndpoint).Port;
 			free.Stop();
 			File.WriteAllText(Path.Combine(work, "smm.ini"), "[web]\nurl=http://127.0.0.1:" + port + "/\nid=school\n");
 			if (serverup) {
-				server = new webserver.WebServer(port, Path.GetDirectoryName(data));
-				server.Start();
+				server_start();
 			}
 			Environment.CurrentDirectory = work;
 			timer.Tick += answer_dialogs;
 			timer.Start();
+		}
+
+		public void server_start() {
+			server = new webserver.WebServer(port, Path.GetDirectoryName(data));
+			server.Start();
+		}
+
+		public void server_stop() {
+			server.Stop();
+			server = null;
 		}
 
 		public void server_put(string path, string nae) {
@@ -125,9 +135,19 @@ namespace tests {
 			ctl<Button>(name).PerformClick();
 		}
 
+		public static object invoke(object obj, string method, params object[] args) {
+			return obj.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+				.First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(obj, args);
+		}
+
 		public object call(string method, params object[] args) {
-			return typeof(Form1).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-				.First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(form, args);
+			return invoke(form, method, args);
+		}
+
+		public void menu(string button, string item) {
+			call("button_1_MouseUp", ctl<Button>(button), new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+			((ToolStripMenuItem)get(item)).PerformClick();
+			((ContextMenuStrip)get("contextMenuStrip1")).Close();
 		}
 
 		public object get(string field) {
@@ -160,13 +180,14 @@ namespace tests {
 		public void Dispose() {
 			if (form != null && !form.IsDisposed) {
 				set("goclose", true);
-				form.Close();
-				form.Dispose();
+			}
+			foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) {
+				f.Close();
 			}
 			timer.Stop();
 			timer.Dispose();
 			if (server != null) {
-				server.Stop();
+				server_stop();
 			}
 			Environment.CurrentDirectory = Path.GetTempPath();
 			Directory.Delete(Path.GetDirectoryName(work), true);

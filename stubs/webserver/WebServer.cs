@@ -55,7 +55,9 @@ namespace webserver {
 				body = File.ReadAllBytes(path);
 			} else if (Directory.Exists(path)) {
 				StringBuilder names = new StringBuilder();
-				foreach (string nn in Directory.GetFileSystemEntries(path)) {
+				string[] entries = Directory.GetFileSystemEntries(path);
+				Array.Sort(entries, StringComparer.Ordinal);
+				foreach (string nn in entries) {
 					names.Append(Path.GetFileName(nn) + "\n");
 				}
 				body = Encoding.UTF8.GetBytes(names.ToString());
