@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Text;
 using System.Windows.Forms;
 
@@ -27,8 +26,8 @@ namespace dravalio.schoolmaster.simple_hy {
 				dataGridView1.Columns.Add("column_" + dataGridView1.Columns.Count, hh);
 			}
 			StringBuilder html = new StringBuilder();
-			html.Append("<html><head><meta charset=\"utf-8\"><title>" + WebUtility.HtmlEncode(title) + "</title></head><body>\r\n");
-			html.Append("<h2>" + WebUtility.HtmlEncode(title) + "</h2>\r\n<table border=\"1\" cellspacing=\"0\">\r\n");
+			html.Append("<html><head><meta charset=\"utf-8\"><title>" + html_encode(title) + "</title></head><body>\r\n");
+			html.Append("<h2>" + html_encode(title) + "</h2>\r\n<table border=\"1\" cellspacing=\"0\">\r\n");
 			for (int i = 0; i < lines.Count; i++) {
 				string[] cells = lines[i].Split('も');
 				if (i > 0) {
@@ -37,12 +36,16 @@ namespace dravalio.schoolmaster.simple_hy {
 				html.Append("<tr>");
 				foreach (string cc in cells) {
 					string tag = i == 0 ? "th" : "td";
-					html.Append("<" + tag + ">" + WebUtility.HtmlEncode(cc).Replace("\r\n", "<br>") + "</" + tag + ">");
+					html.Append("<" + tag + ">" + html_encode(cc).Replace("\r\n", "<br>") + "</" + tag + ">");
 				}
 				html.Append("</tr>\r\n");
 			}
-			html.Append("</table>" + WebUtility.HtmlEncode(extra) + "</body></html>\r\n");
+			html.Append("</table>" + html_encode(extra) + "</body></html>\r\n");
 			File.WriteAllText(Savefilename_come + ".html", html.ToString(), Encoding.UTF8);
+		}
+
+		private string html_encode(string nn) {
+			return nn.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
 		}
 
 		// Server folder now/allban2/ holds one folder per teacher, "<hak>_<name>", with year_table.mdb.
