@@ -4,7 +4,6 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using dravalio.schoolmaster.tukbulsil;
-using Microsoft.Win32;
 using Xunit;
 
 namespace tests {
@@ -48,7 +47,6 @@ namespace tests {
 
 		[Fact]
 		public void closing_with_changes_asks_and_the_window_place_is_kept() {
-			Registry.CurrentUser.DeleteSubKeyTree(@"Software\BelbeVel\SchoolMaster\2012\tukbulsil", false);
 			using (App app = new App()) {
 				app.start();
 				app.menu("button_1", "삭제ToolStripMenuItem");
