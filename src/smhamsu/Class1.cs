@@ -2,19 +2,21 @@ using System;
 
 namespace dravalio.schoolmaster.smhamsu {
 	public class Class1 {
-		// The user is known when the server holds his folder; the server answers "#0" otherwise.
+		// The user is known when the server holds the user's folder; the server answers "#0" otherwise.
 		public bool loginuserok(bool anyok) {
-			web_hamsu.Form1 h = new web_hamsu.Form1(1);
-			string nae = h.read_web_textfile_nae("");
-			h.Dispose();
+			string nae = read_userfolder();
 			return nae != "#0" && nae != "ロ";
 		}
 
 		public static bool IsConnectedToInternet() {
+			return read_userfolder() != "ロ";
+		}
+
+		private static string read_userfolder() {
 			web_hamsu.Form1 h = new web_hamsu.Form1(1);
 			string nae = h.read_web_textfile_nae("");
 			h.Dispose();
-			return nae != "ロ";
+			return nae;
 		}
 
 		public static string convert_tolongname(string nn) {

@@ -46,14 +46,11 @@ namespace dravalio.web_hamsu {
 		}
 
 		public List<string> read_web_folder(string path) {
-			List<string> names = new List<string>();
 			string nae = read_web_textfile_nae(path);
-			if (nae != "#0" && nae != "ロ") {
-				foreach (string nn in nae.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)) {
-					names.Add(nn);
-				}
+			if (nae == "#0" || nae == "ロ") {
+				return new List<string>();
 			}
-			return names;
+			return new List<string>(nae.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
 		}
 
 		public bool download_web_file(string path, string localfile) {
