@@ -182,6 +182,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 								   "\r\n인터넷연결을 확인하신 후에 다시 시도해 보세요.",
 								   kjuclass.Form1.image_selection.X);
 				this.Close();
+				return;
 			} else {
 				load_webdata();
 				load_and_set_baninfo();
@@ -220,6 +221,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 				if (dr == DialogResult.Yes) {
 					webnn = get_fromfile(tempfile);
 					retval = true;
+					dbchanged = true;
 				} else if (dr == DialogResult.No) {
 				} else if (dr == DialogResult.Cancel) {
 				}
@@ -229,7 +231,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 		}
 
 		private string get_fromfile(string urll) {
-			StreamReader sr = new StreamReader(urll, Encoding.Default);
+			StreamReader sr = new StreamReader(urll, Encoding.UTF8);
 			string nn89 = sr.ReadToEnd();
 			sr.Close();
 			return nn89;
@@ -370,11 +372,11 @@ namespace dravalio.schoolmaster.tukbulsil {
 				foreach (Button nn in btt[y]) {
 					nn.Text = "";
 				}
-				// Entry k lands on button k and its list, so a section may hold at most 20
-				// entries. Splitting "nameヲitemsヲ" on ヲ leaves the items at index 1. An entry with
+				// Entry k lands on button k and its list, so entries past the 20th are not
+				// loaded. Splitting "nameヲitemsヲ" on ヲ leaves the items at index 1. An entry with
 				// no items adds one empty string, which the five-part checks elsewhere skip.
 				string[] nng = tts[y].Split(new char[] { 'コ' });
-				for (int k = 0; k < nng.Length; k++) {
+				for (int k = 0; k < nng.Length && k < btt[y].Length; k++) {
 					if (nng[k] != "") {
 						string[] aaa = nng[k].Split(new char[] { 'ヲ' });
 						btt[y][k].Text = aaa[0];
@@ -1481,6 +1483,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 			}
 			save_datagrid_to_list();
 			set_totalinfo();
+			dbchanged = true;
 		}
 
 		void checkBox1_CheckedChanged(object sender, EventArgs e) {
@@ -1863,9 +1866,9 @@ namespace dravalio.schoolmaster.tukbulsil {
 					con.Open();
 					foreach (string yy in yuu) {
 						// Columns a0 to f9: the letter is the day (a Monday to f Saturday) and the
-						// digit is the period index. Each query reads one such column together
-						// with u1.
-						for (int kk = 0; kk < 10; kk++) {
+						// digit is the period index; only periods 1 to 8, the grid's rows, are
+						// read. Each query reads one such column together with u1.
+						for (int kk = 0; kk < 8; kk++) {
 							string dbname = yy + kk.ToString();
 							OleDbCommand cmd = new OleDbCommand("Select " + dbname + ", u1 From time_table", con);
 							OleDbDataReader reader = cmd.ExecuteReader();
@@ -1908,7 +1911,8 @@ namespace dravalio.schoolmaster.tukbulsil {
 			
 			if (nn45 != "") {
 				// Only the teacher section is replaced. The room lists are rebuilt from webnn0,
-				// the room data from the last load or save.
+				// which save_tnaefile_from_list takes from the current lists.
+				save_tnaefile_from_list();
 				webnn1 = nn45;
 				tt_list_clear();
 				set_webnow();

@@ -19,6 +19,9 @@ namespace tests {
 					Directory.CreateDirectory(Path.GetDirectoryName(dest));
 					File.Copy(ff, dest);
 				}
+				app.click("button_1");
+				app.click("button4");
+				app.click("button_all");
 				app.click("button8");
 				Assert.Contains(app.messages, m => m.Contains("성공적으로 불러왔습니다"));
 				Assert.Equal("김영어", app.ctl<Button>("buttonj_0").Text);
@@ -30,7 +33,17 @@ namespace tests {
 				Assert.Equal(new[] { "금_5_6_3_음", "월_1_3_2_음" }, app.items(1, 2));
 				Assert.Equal("과학실", app.ctl<Button>("button_0").Text);
 				Assert.Equal(new[] { "월_2_3_2_", "화_3_3_2_" }, app.items(0, 0));
+				Assert.DoesNotContain("수_1_4_1_", app.items(0, 1));
 				Assert.True((bool)app.get("dbchanged"));
+
+				for (int i = 1; i <= 10; i++) {
+					string dest = Path.Combine(app.data, "now", "allban2", "0_박음악" + i, "year_table.mdb");
+					Directory.CreateDirectory(Path.GetDirectoryName(dest));
+					File.Copy(Path.Combine(app.data, "now", "allban2", "0_박음악", "year_table.mdb"), dest);
+				}
+				app.click("button8");
+				Assert.Equal(2, app.messages.FindAll(m => m.Contains("성공적으로 불러왔습니다")).Count);
+				Assert.Equal("박음악81학기", app.ctl<Button>("buttonj_19").Text);
 			}
 		}
 

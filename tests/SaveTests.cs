@@ -41,6 +41,8 @@ namespace tests {
 				app.start();
 				Assert.Contains(app.messages, m => m.Contains("이전 작업 내용을 불러올까요?"));
 				Assert.DoesNotContain("월_2_3_2_", app.items(0, 0));
+				Assert.Equal("과학실", app.ctl<Button>("button_0").Text);
+				Assert.True((bool)app.get("dbchanged"));
 				Assert.False(File.Exists("tukbulsil_temp"));
 			}
 		}

@@ -28,9 +28,11 @@ namespace tests {
 		public void start_without_sign_in_says_so_and_closes(bool serverup, string id) {
 			using (App app = new App(App.ALLOC, serverup)) {
 				File.WriteAllText("smm.ini", File.ReadAllText("smm.ini").Replace("id=school", "id=" + id));
+				File.WriteAllText("tukbulsil_temp", App.ALLOC);
 				app.start();
 				Assert.Contains(app.messages, m => m.Contains("인터넷에 연결되어야 합니다"));
 				Assert.True(app.form.IsDisposed);
+				Assert.True(File.Exists("tukbulsil_temp"));
 			}
 		}
 

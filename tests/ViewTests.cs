@@ -109,6 +109,7 @@ namespace tests {
 				Assert.Empty(app.items(0, 0));
 				Assert.Equal(new[] { "수_1_4_1_" }, app.items(0, 1));
 				Assert.Equal(2, app.items(1, 0).Count);
+				Assert.True((bool)app.get("dbchanged"));
 			}
 		}
 	}
