@@ -275,6 +275,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 					kju_X_move = -10,
 				};
 				DialogResult dr = p.ShowDialog();
+				p.Dispose();
 				if (dr == DialogResult.Yes) {
 					// 자료를 웹서버에 저장시키기
 					save_file_upload_web();
@@ -286,7 +287,6 @@ namespace dravalio.schoolmaster.tukbulsil {
 				} else if (dr == DialogResult.Cancel) {
 					e.Cancel = true;
 				}
-				p.Dispose();
 			}
 			save_regi();
 			save_ini();
@@ -890,6 +890,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 					rightclick.Text = ppp.Ee_nn;
 					set_clickbuttom(0, rightclick);
 					clickname = rightclick.Text;
+					return;
 				} else {
 					if (jj == 0) {
 						show_popup_message("해당 시간을 배정하려면 특별실명을 먼저 등록해야 합니다.",
@@ -1146,6 +1147,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 					kju_X_move = -10,
 				};
 				DialogResult dr = p.ShowDialog();
+				p.Dispose();
 				if (dr == DialogResult.Yes) {
 					goclose = true;
 				} else if (dr == DialogResult.No) {
@@ -1153,7 +1155,6 @@ namespace dravalio.schoolmaster.tukbulsil {
 				} else if (dr == DialogResult.Cancel) {
 					return;
 				}
-				p.Dispose();
 			}
 
 			Close();
@@ -1311,6 +1312,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 					rightclick.Text = ppp.Ee_nn;
 					set_clickbuttom(1, rightclick);
 					clickname = rightclick.Text;
+					return;
 				} else {
 					if (jj == 0) {
 						show_popup_message("해당 시간을 배정하려면 특별실명을 먼저 등록해야 합니다.",
@@ -1355,12 +1357,12 @@ namespace dravalio.schoolmaster.tukbulsil {
 
 			bool ccc = false;
 			if (!checkBox1.Checked) {
-				// Turns auto-notify on for this call so search_jungbok shows its popup, then
-				// restores the user's setting.
+				// Turning auto-notify on for this call shows the popup through
+				// checkBox1_CheckedChanged; the user's setting is restored after.
 				checkBox1.Checked = true;
 				ccc = true;
 			}
-			List<string> jungbok = search_jungbok(true);
+			List<string> jungbok = search_jungbok(!ccc);
 			if (jungbok.Count == 0) {
 				show_popup_message("시간표가 중복된 곳이 없습니다.",
 								   kjuclass.Form1.image_selection.Check);
@@ -1466,13 +1468,13 @@ namespace dravalio.schoolmaster.tukbulsil {
 				kju_X_move = -10,
 			};
 			DialogResult dr = p.ShowDialog();
+			p.Dispose();
 			if (dr == DialogResult.Yes) {
 			} else if (dr == DialogResult.No) {
 				return;
 			} else if (dr == DialogResult.Cancel) {
 				return;
 			}
-			p.Dispose();
 
 			// Clears every cell of the current view; save_datagrid_to_list then empties the
 			// matching lists.
@@ -1693,13 +1695,13 @@ namespace dravalio.schoolmaster.tukbulsil {
 				kju_X_move = -10,
 			};
 			DialogResult dr = p.ShowDialog();
+			p.Dispose();
 			if (dr == DialogResult.Yes) {
 			} else if (dr == DialogResult.No) {
 				return;
 			} else if (dr == DialogResult.Cancel) {
 				return;
 			}
-			p.Dispose();
 
 			// Reads the Unicode copy written by the last save on this machine, not server data.
 			webnn = get_fromfile_unicode(webfilename);
@@ -1753,13 +1755,13 @@ namespace dravalio.schoolmaster.tukbulsil {
 				kju_X_move = -10,
 			};
 			DialogResult dr = p.ShowDialog();
+			p.Dispose();
 			if (dr == DialogResult.Yes) {
 			} else if (dr == DialogResult.No) {
 				return;
 			} else if (dr == DialogResult.Cancel) {
 				return;
 			}
-			p.Dispose();
 
 			webnn = get_last_gumjung();
 			if (webnn == "") {
@@ -1800,13 +1802,13 @@ namespace dravalio.schoolmaster.tukbulsil {
 				kju_X_move = -10,
 			};
 			DialogResult dr = p.ShowDialog();
+			p.Dispose();
 			if (dr == DialogResult.Yes) {
 			} else if (dr == DialogResult.No) {
 				return;
 			} else if (dr == DialogResult.Cancel) {
 				return;
 			}
-			p.Dispose();
 
 			simple_hy.Form1 uu = new simple_hy.Form1(1);
 			List<string> hakinfo = uu.downweb_selecthakdb("0", true, true);
@@ -1841,18 +1843,19 @@ namespace dravalio.schoolmaster.tukbulsil {
 				kju_X_move = -10,
 			};
 			dr = p.ShowDialog();
+			p.Dispose();
 			if (dr == DialogResult.Yes) {
 			} else if (dr == DialogResult.No) {
 				return;
 			} else if (dr == DialogResult.Cancel) {
 				return;
 			}
-			p.Dispose();
 
 			// ------------------ DB 파일에서 불러오기 ------------------
 			List<string> tjjj = new List<string>(20);
 			string[] yuu = new string[] { "a", "b", "c", "d", "e", "f" };
 			foreach (string dd in hakinfo) {
+				OleDbConnection con = null;
 				try {
 					string[] dbb = dd.Split(new char[] { '_' });
 					string nae3 = dbb[1] + "1학기" + "ヲ";
@@ -1862,7 +1865,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 					string allj1 = "";
 					string allj2 = "";
 					string constr = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=allban2\" + @"\" + dd + @"\year_table.mdb";
-					OleDbConnection con = new OleDbConnection(constr);
+					con = new OleDbConnection(constr);
 					con.Open();
 					foreach (string yy in yuu) {
 						// Columns a0 to f9: the letter is the day (a Monday to f Saturday) and the
@@ -1901,7 +1904,12 @@ namespace dravalio.schoolmaster.tukbulsil {
 						tjjj.Add(nae3.TrimEnd(new char[] { 'レ' }) + "ヲ");
 						tjjj.Add(nae4.TrimEnd(new char[] { 'レ' }) + "ヲ");
 					}
-				} catch {}
+				} catch {
+				} finally {
+					if (con != null) {
+						con.Close();
+					}
+				}
 			}
 			string nn45 = "";
 			foreach (string ss in tjjj) {
