@@ -188,7 +188,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 				load_and_set_baninfo();
 			}
 
-			testt();
+			check_emptyname();
 
 			// The temp file is deleted only after load_webdata has offered it, so it is used at
 			// most once, whether the user accepted or declined it.
@@ -232,12 +232,12 @@ namespace dravalio.schoolmaster.tukbulsil {
 
 		private string get_fromfile(string urll) {
 			StreamReader sr = new StreamReader(urll, Encoding.UTF8);
-			string nn89 = sr.ReadToEnd();
+			string nn = sr.ReadToEnd();
 			sr.Close();
-			return nn89;
+			return nn;
 		}
 
-		private void testt() {
+		private void check_emptyname() {
 			string allname = "";
 			foreach(Button bt in btt0) {
 				allname += bt.Text;
@@ -424,7 +424,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 			List<string>[] m = new List<string>[] { m1, m2, m3, m4, m5, m6 };
 
 			foreach (List<string> ms in m) {
-				for (int t2 = 0; t2 < 8; t2++) {
+				for (int r = 0; r < 8; r++) {
 					ms.Add("");
 				}
 			}
@@ -442,9 +442,9 @@ namespace dravalio.schoolmaster.tukbulsil {
 					m[get_yuilidx(nn[0])][jeedd] = get_tnae_all(m[get_yuilidx(nn[0])][jeedd], nn, btt[jj][idx].Text, "");
 				}
 			}
-			for (int jj = 0; jj < 8; jj++) {
-				dataGridView1.Rows.Add(new object[] { m1[jj], m2[jj], m3[jj], m4[jj], m5[jj], m6[jj] });
-				dataGridView1.Rows[jj].HeaderCell.Value = (jj + 1).ToString() + "교시";
+			for (int r = 0; r < 8; r++) {
+				dataGridView1.Rows.Add(new object[] { m1[r], m2[r], m3[r], m4[r], m5[r], m6[r] });
+				dataGridView1.Rows[r].HeaderCell.Value = (r + 1).ToString() + "교시";
 			}
 		}
 
@@ -459,7 +459,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 			List<string>[] m = new List<string>[] { m1, m2, m3, m4, m5, m6 };
 
 			foreach (List<string> ms in m) {
-				for (int t2 = 0; t2 < 8; t2++) {
+				for (int r = 0; r < 8; r++) {
 					ms.Add("");
 				}
 			}
@@ -497,9 +497,9 @@ namespace dravalio.schoolmaster.tukbulsil {
 				}
 			}
 
-			for (int jj = 0; jj < 8; jj++) {
-				dataGridView1.Rows.Add(new object[] { m1[jj], m2[jj], m3[jj], m4[jj], m5[jj], m6[jj] });
-				dataGridView1.Rows[jj].HeaderCell.Value = (jj + 1).ToString() + "교시";
+			for (int r = 0; r < 8; r++) {
+				dataGridView1.Rows.Add(new object[] { m1[r], m2[r], m3[r], m4[r], m5[r], m6[r] });
+				dataGridView1.Rows[r].HeaderCell.Value = (r + 1).ToString() + "교시";
 			}
 		}
 
@@ -535,7 +535,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 			}
 		}
 
-		private List<string> search_jungbok(bool showmaeesge) {
+		private List<string> search_jungbok(bool showmessage) {
 
 			List<string> jungbok = new List<string>();
 			List<string> jungbok2 = new List<string>();
@@ -549,13 +549,13 @@ namespace dravalio.schoolmaster.tukbulsil {
 							// A room clash is the same full item string under two rooms, that is,
 							// one class booked into two rooms in the same period. The first
 							// occurrence is remembered so that both lines are reported, each once.
-							int jj = jungbok3.IndexOf(ss);
-							if (jj == -1) {
+							int idx = jungbok3.IndexOf(ss);
+							if (idx == -1) {
 								jungbok3.Add(ss);
 								jungbok2.Add(newaa);
 							} else {
-								if (!jungbok.Contains(jungbok2[jj])) {
-									jungbok.Add(jungbok2[jj]);
+								if (!jungbok.Contains(jungbok2[idx])) {
+									jungbok.Add(jungbok2[idx]);
 								}
 								if (!jungbok.Contains(newaa)) {
 									jungbok.Add(newaa);
@@ -585,13 +585,13 @@ namespace dravalio.schoolmaster.tukbulsil {
 								// The key is teacher name, day and period, so one teacher holding
 								// two classes in the same period is reported.
 								string newbb = btt[1][yy].Text + "_" + nn[0] + "_" + nn[1];
-								int jj = tj_2.IndexOf(newbb);
-								if (jj == -1) {
+								int idx = tj_2.IndexOf(newbb);
+								if (idx == -1) {
 									tj_2.Add(newbb);
 									tj_1.Add(newaa);
 								} else {
-									if (!jungbok.Contains(tj_1[jj])) {
-										jungbok.Add(tj_1[jj]);
+									if (!jungbok.Contains(tj_1[idx])) {
+										jungbok.Add(tj_1[idx]);
 									}
 									if (!jungbok.Contains(newaa)) {
 										jungbok.Add(newaa);
@@ -600,8 +600,8 @@ namespace dravalio.schoolmaster.tukbulsil {
 
 								// 전담과목별로 동시에 가르치는 대상 학급 찾기
 								string newbb2 = nn[0] + "-" + nn[1] + "-" + nn[2] + "-" + nn[3];
-								jj = tj_3.IndexOf(newbb2);
-								if (jj == -1) {
+								idx = tj_3.IndexOf(newbb2);
+								if (idx == -1) {
 									tj_3.Add(newbb2);
 									tj_4.Add(btt[1][yy].Text);
 								} else {
@@ -613,7 +613,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 									if (tj_5.ContainsKey(newaa2)) {
 										tj_5[newaa2] += ", " + btt[1][yy].Text;
 									} else {
-										tj_5.Add(newaa2, tj_4[jj] + ", " + btt[1][yy].Text);
+										tj_5.Add(newaa2, tj_4[idx] + ", " + btt[1][yy].Text);
 									}
 								}
 							}
@@ -628,7 +628,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 				}
 			}
 
-			if (showmaeesge) {
+			if (showmessage) {
 				if (checkBox1.Checked) {   // 불필요한 알림시도 무한반복하지 않기 위해
 					if (jungbok.Count > 0) {
 						string allmsg = "";
@@ -652,7 +652,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 			return jungbok;
 		}
 
-		private List<string> search_jungbok_name(bool showmaeesge) {
+		private List<string> search_jungbok_name(bool showmessage) {
 
 			List<string> jungbok = new List<string>();
 
@@ -682,7 +682,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 				}
 			}
 
-			if (showmaeesge) {
+			if (showmessage) {
 				if (jungbok.Count > 0) {
 					string allmsg = "";
 					foreach (string ss in jungbok) {
@@ -1527,20 +1527,20 @@ namespace dravalio.schoolmaster.tukbulsil {
 			DataGridView dgv = dataGridView1;
 			
 			// The Saturday column is printed only when some Saturday cell has text.
-			bool isuseSunday = false;
+			bool isuseSaturday = false;
 			for (int yy = 0; yy < dgv.Rows.Count; yy++) {
 				if (dgv["Column6", yy].FormattedValue.ToString() != "") {
-					isuseSunday = true;
+					isuseSaturday = true;
 					break;
 				}
 			}
-			if (isuseSunday) {
+			if (isuseSaturday) {
 				msg.Add("시간も월요일も화요일も수요일も목요일も금요일も토요일");
 			} else {
 				msg.Add("시간も월요일も화요일も수요일も목요일も금요일");
 			}
 			
-			if (isuseSunday) {
+			if (isuseSaturday) {
 				for (int y = 0; y < dgv.Rows.Count; y++) {
 					msg.Add((y + 1).ToString() + "교시も" +
 							pgg(dgv["Column1", y].FormattedValue.ToString(), pf) + "も" +
@@ -1911,17 +1911,17 @@ namespace dravalio.schoolmaster.tukbulsil {
 					}
 				}
 			}
-			string nn45 = "";
+			string nnall1 = "";
 			foreach (string ss in tjjj) {
-				nn45 += ss + "コ";
+				nnall1 += ss + "コ";
 			}
-			nn45 = nn45.TrimEnd(new char[] { 'コ' });
+			nnall1 = nnall1.TrimEnd(new char[] { 'コ' });
 			
-			if (nn45 != "") {
+			if (nnall1 != "") {
 				// Only the teacher section is replaced. The room lists are rebuilt from webnn0,
 				// which save_tnaefile_from_list takes from the current lists.
 				save_tnaefile_from_list();
-				webnn1 = nn45;
+				webnn1 = nnall1;
 				tt_list_clear();
 				set_webnow();
 				set_list();
@@ -1974,14 +1974,14 @@ namespace dravalio.schoolmaster.tukbulsil {
 
 		void button7_Click(object sender, EventArgs e) {
 			//본진에서 중복허용하기
-			List<string> tt1 = new List<string>();
+			List<string> tnn = new List<string>();
 			foreach (Button bt in btt1) {
 				if (bt.Text != "") {
-					tt1.Add(bt.Text);
+					tnn.Add(bt.Text);
 				}
 			}
 			pop_okjungbok pp = new pop_okjungbok();
-			pp.Ee_jundam = tt1;
+			pp.Ee_jundam = tnn;
 			pp.Ee_jundam2 = okjungbok;
 			if (pp.ShowDialog() == DialogResult.OK) {
 				okjungbok = pp.Ee_jundam3;
