@@ -1447,7 +1447,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 				string[] mm = new string[mms.Count];
 				for (int t = 0; t < mms.Count; t++) {
 					string[] ss = mms[t].Split(new char[] { 'レ' });
-					mm[t] = ss[1].ToString();
+					mm[t] = ss[1];
 				}
 				dataGridView2.Rows.Add(mm);
 				dataGridView2.Rows[0].HeaderCell.Value = "주별시수";
@@ -1864,7 +1864,7 @@ namespace dravalio.schoolmaster.tukbulsil {
 
 					string allj1 = "";
 					string allj2 = "";
-					string constr = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=allban2\" + @"\" + dd + @"\year_table.mdb";
+					string constr = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=allban2\" + dd + @"\year_table.mdb";
 					con = new OleDbConnection(constr);
 					con.Open();
 					foreach (string yy in yuu) {
